@@ -1196,6 +1196,29 @@ namespace BizTalkSchemas {
             // Sets up nothing per instance, since all of this class's schema state is static.
             public MORTGAGE_TERMS() {
             }
+            
+            public override string XmlContent {
+                get {
+                    return _strSchema;
+                }
+            }
+            
+            public override string[] RootNodes {
+                get {
+                    string[] _RootElements = new string [1];
+                    _RootElements[0] = "MORTGAGE_TERMS";
+                    return _RootElements;
+                }
+            }
+            
+            protected override object RawSchema {
+                get {
+                    return _rawSchema;
+                }
+                set {
+                    _rawSchema = value;
+                }
+            }
         }
     }
 }

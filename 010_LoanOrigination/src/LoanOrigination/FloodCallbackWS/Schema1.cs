@@ -174,4 +174,60 @@ namespace LoanOrigination.FloodCallbackWS {
         [Microsoft.XLANGs.BaseTypes.DistinguishedFieldAttribute()]
         public bool FloodPartialIndicatorSpecified;
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum floodResponseRESPONSERESPONSE_DATAFLOOD_RESPONSEPROPERTYBuildingStatusType {
+        
+        Existing,
+        
+        Proposed,
+        
+        SubjectToAlterationImprovementRepairAndRehabilitation,
+        
+        SubstantiallyRehabilitated,
+        
+        UnderConstruction,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum floodResponseRESPONSERESPONSE_DATAFLOOD_RESPONSEFLOOD_DETERMINATION_TransferableIndicator {
+        
+        Y,
+        
+        N,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum floodResponseRESPONSERESPONSE_DATAFLOOD_RESPONSEFLOOD_DETERMINATION_LifeOfLoanIndicator {
+        
+        Y,
+        
+        N,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum floodResponseRESPONSERESPONSE_DATAFLOOD_RESPONSEFLOOD_DETERMINATIONSpecialFloodHazardAreaIndicator {
+        
+        Y,
+        
+        N,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum floodResponseRESPONSERESPONSE_DATAFLOOD_RESPONSEFLOOD_DETERMINATIONFloodPartialIndicator {
+        
+        Y,
+        
+        N,
+    }
 }
