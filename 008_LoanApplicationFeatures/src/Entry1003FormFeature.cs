@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Security;
 using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.Workflow;
 
 namespace LoanApplicationFeatures
 {

@@ -41,8 +41,8 @@ namespace UpdateConfigFile
 					var key = cIterator.GetAttribute("key", string.Empty);
 					var value = cIterator.GetAttribute("value", string.Empty);
 	
-					// Settings.Add throws if the key already exists in the web configuration, so
-					// each key in the supplied file must be new.
+					// A key already in the web configuration takes the supplied value.
+					config.AppSettings.Settings.Remove(key);
 					config.AppSettings.Settings.Add(key, value);
 				}
 				
