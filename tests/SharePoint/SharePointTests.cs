@@ -206,7 +206,8 @@ namespace EnterpriseApplications.Tests
             XmlElement webApp = (XmlElement)saved.SelectSingleNode("/Farm/WebApplication[@Url='http://localhost:8081']");
             Assert.Equal("LOSPool", webApp.GetAttribute("ApplicationPoolId"));
             Assert.Equal("True", webApp.GetAttribute("Provisioned"));
-            Assert.Equal("Loans", ((XmlElement)webApp.SelectSingleNode("Site[@Url='/sites/los']/Web[@Url='/sites/los']")).GetAttribute("Title"));
+            Assert.Equal("Loans", ((XmlElement)webApp.SelectSingleNode("Site[@Url='/sites/los']")).GetAttribute("Title"));
+            Assert.Equal("Loan site", ((XmlElement)webApp.SelectSingleNode("Site/Web[@Url='/sites/los']")).GetAttribute("Title"));
             Assert.NotNull(new SPSite("http://localhost:8081/sites/los/default.aspx").OpenWeb());
         }
 
