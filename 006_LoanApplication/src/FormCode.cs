@@ -130,7 +130,7 @@ namespace LoanApplication
 
         private void GetEligibleProducts()
         {
-            string xslFileName = @"C:\LoanOriginationToolkit\Xsl\InfoPathLoanApplicationToMISMOLoanApplication.xsl";                   
+            string xslFileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Properties.Settings.Default.XslFileName);
             string xsltRequest = string.Empty;
             string sOutputXML = string.Empty;
             XPathNavigator nav2 = MainDataSource.CreateNavigator();
@@ -415,7 +415,7 @@ namespace LoanApplication
         {
             try
             {
-                string xslTestFileName = @"C:\LoanOriginationToolkit\Xsl\InfoPathLoanApplicationToMISMOLoanApplication.xsl";
+                string xslTestFileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Properties.Settings.Default.XslFileName);
                 string xsltTest = string.Empty;
                 string sOutputXML = string.Empty;
                 XPathNavigator nav2 = MainDataSource.CreateNavigator();
