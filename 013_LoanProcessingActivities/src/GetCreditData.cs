@@ -3,9 +3,7 @@ namespace LoanProcessingActivities
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.Runtime;
 using System.IO;
 using System.Xml.Serialization;

@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Design;
 
 namespace LoanProcessingActivities
 {

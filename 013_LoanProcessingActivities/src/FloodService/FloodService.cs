@@ -460,6 +460,28 @@ namespace LoanProcessingActivities.FloodService {
     }
 
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public enum GetFloodDataFLOOD_REQUESTPROPERTYBuildingStatusType {
+        
+        /// <remarks/>
+        Existing,
+        
+        /// <remarks/>
+        Proposed,
+        
+        /// <remarks/>
+        SubjectToAlterationImprovementRepairAndRehabilitation,
+        
+        /// <remarks/>
+        SubstantiallyRehabilitated,
+        
+        /// <remarks/>
+        UnderConstruction,
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -555,4 +577,8 @@ namespace LoanProcessingActivities.FloodService {
             return false;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void GetFloodDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

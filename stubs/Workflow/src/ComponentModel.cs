@@ -1,0 +1,110 @@
+// Stands in for System.Workflow.ComponentModel (.NET 3.0 workflow): the activity tree and the
+// dependency properties the activities keep their values in. Mono's assembly of that name holds
+// no types.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace System.Workflow.ComponentModel
+{
+    public sealed class PropertyMetadata
+    {
+        public PropertyMetadata(object defaultValue)
+        {
+            DefaultValue = defaultValue;
+        }
+
+        public object DefaultValue { get; }
+    }
+
+    public sealed class DependencyProperty
+    {
+        DependencyProperty(PropertyMetadata defaultMetadata)
+        {
+            DefaultMetadata = defaultMetadata;
+        }
+
+        public PropertyMetadata DefaultMetadata { get; }
+
+        // Each registration is a property of its own, told apart from others by identity.
+        public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
+        {
+            return new DependencyProperty(defaultMetadata);
+        }
+    }
+
+    public class Activity
+    {
+        readonly Dictionary<DependencyProperty, object> values = new Dictionary<DependencyProperty, object>();
+
+        public string Name { get; set; }
+
+        public object GetValue(DependencyProperty dependencyProperty)
+        {
+            object value;
+            if (values.TryGetValue(dependencyProperty, out value))
+                return value;
+            return dependencyProperty.DefaultMetadata == null ? null : dependencyProperty.DefaultMetadata.DefaultValue;
+        }
+
+        public void SetValue(DependencyProperty dependencyProperty, object value)
+        {
+            values[dependencyProperty] = value;
+        }
+
+        // Runs the activity to its end; a fault is thrown to the caller.
+        internal virtual void Execute()
+        {
+        }
+    }
+
+    public class CompositeActivity : Activity
+    {
+        public CompositeActivity()
+        {
+            Activities = new ActivityCollection(this);
+        }
+
+        public ActivityCollection Activities { get; }
+
+        protected internal bool CanModifyActivities { get; set; }
+    }
+
+    public sealed class ActivityCollection : Collection<Activity>
+    {
+        readonly CompositeActivity owner;
+
+        internal ActivityCollection(CompositeActivity owner)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, Activity item)
+        {
+            if (!owner.CanModifyActivities)
+                throw new InvalidOperationException("Activities of '" + owner.Name + "' can only be changed while CanModifyActivities is set.");
+            base.InsertItem(index, item);
+        }
+    }
+}
+
+namespace System.Workflow.ComponentModel.Compiler
+{
+    public enum ValidationOption
+    {
+        None,
+        Required,
+        Optional
+    }
+
+    [AttributeUsage(AttributeTargets.Property)]
+    public sealed class ValidationOptionAttribute : Attribute
+    {
+        public ValidationOptionAttribute(ValidationOption validationOption)
+        {
+            ValidationOption = validationOption;
+        }
+
+        public ValidationOption ValidationOption { get; }
+    }
+}
