@@ -16,7 +16,6 @@ using System.Reflection;
 
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.Administration;
-using Microsoft.SharePoint.Utilities;
 using Microsoft.SharePoint.WebPartPages;
 
 
@@ -119,7 +118,7 @@ namespace SharepointSiteCustomAction
             item.Path = @"configuration/SharePoint/SafeControls";
             // With EnsureChildNode, Name is the XPath used to find an existing node under Path, so
             // a matching node is not added twice.
-            item.Name = @"SafeControl[@Assembly='MyCustomAssembly'][@Namespace='MyCustomNamespace'][@TypeName='*'][@Safe='True']";
+            item.Name = @"SafeControl[@Assembly='BrokerMySiteParts, Version=1.0.0.0, Culture=neutral, PublicKeyToken=d8794a44c06fb43c'][@Namespace='BrokerMySiteParts'][@TypeName='*'][@Safe='True']";
             item.Sequence = 0;
             // The Owner value tags this modification so that it can be found and removed later by
             // the same owner string.

@@ -18,7 +18,7 @@ using Microsoft.VisualStudio.Tools.Applications.Contract;
 
 namespace InfoPath
 {
-    public sealed class FormHost : IRemoteArgumentArrayContract
+    public sealed partial class FormHost : IRemoteArgumentArrayContract
     {
         private readonly string templateFolder;
         private readonly XmlDocument manifest = new XmlDocument();
@@ -71,6 +71,7 @@ namespace InfoPath
             foreach (XmlElement connection in root.SelectNodes("fileSubmitConnection"))
                 DataConnections.Add(new FileSubmitConnection(connection.GetAttribute("name"), data, namespaces,
                     Path.Combine(SiteFolder ?? "", connection.GetAttribute("folder"))));
+            AddDataSources(root, namespaces);
 
             Application = new Microsoft.Office.InfoPath.Application(IsBrowser);
             EventManager = new EventManager(new ControlEvents(buttons));

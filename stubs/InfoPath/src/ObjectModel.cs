@@ -148,7 +148,7 @@ namespace Microsoft.Office.InfoPath
         }
     }
 
-    public sealed class DataSource
+    public sealed partial class DataSource
     {
         private readonly XmlDocument document;
 

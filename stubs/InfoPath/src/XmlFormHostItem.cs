@@ -8,7 +8,7 @@ using InfoPath;
 
 namespace Microsoft.Office.InfoPath
 {
-    public abstract class XmlFormHostItem
+    public abstract partial class XmlFormHostItem
     {
         private readonly FormHost host;
 

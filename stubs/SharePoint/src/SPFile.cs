@@ -5,7 +5,7 @@ using System.Xml;
 
 namespace Microsoft.SharePoint
 {
-    public class SPFile
+    public partial class SPFile
     {
         internal SPFile(string serverRelativeUrl)
         {
@@ -44,7 +44,7 @@ namespace Microsoft.SharePoint
             web.Site.Farm.Save();
         }
 
-        private XmlElement Find(string url)
+        internal XmlElement Find(string url)
         {
             foreach (XmlElement file in web.Element.SelectNodes("File"))
                 if (file.GetAttribute("Url").Equals(url.TrimStart('/'), StringComparison.OrdinalIgnoreCase))

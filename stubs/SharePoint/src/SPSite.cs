@@ -8,7 +8,7 @@ using Microsoft.SharePoint.Administration;
 
 namespace Microsoft.SharePoint
 {
-    public class SPSite
+    public partial class SPSite
     {
         internal readonly SPFarm Farm;
         internal readonly XmlElement Element;
@@ -38,7 +38,7 @@ namespace Microsoft.SharePoint
         }
     }
 
-    public class SPWeb
+    public partial class SPWeb
     {
         internal readonly SPSite Site;
         internal readonly XmlElement Element;

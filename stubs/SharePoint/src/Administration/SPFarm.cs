@@ -8,10 +8,11 @@ using System.Xml;
 
 [assembly: InternalsVisibleTo("SharePoint")]
 [assembly: InternalsVisibleTo("EnterpriseApplications.Tests")]
+[assembly: InternalsVisibleTo("Microsoft.Office.Server")]
 
 namespace Microsoft.SharePoint.Administration
 {
-    public class SPFarm
+    public partial class SPFarm
     {
         private readonly string path;
         internal readonly XmlDocument Document = new XmlDocument();

@@ -9,10 +9,11 @@ namespace Microsoft.SharePoint.Administration
 {
     public enum IdentityType
     {
-        SpecificUser
+        SpecificUser,
+        NetworkService
     }
 
-    public class SPWebApplicationBuilder
+    public partial class SPWebApplicationBuilder
     {
         private readonly SPFarm farm;
 
@@ -38,10 +39,10 @@ namespace Microsoft.SharePoint.Administration
         /// </summary>
         public SPWebApplication Create()
         {
-            if (farm.FindWebApplication(DefaultZoneUri) != null)
-                throw new SPException("A web application already answers at " + DefaultZoneUri + ".", null);
+            if (farm.FindWebApplication(ZoneUri) != null)
+                throw new SPException("A web application already answers at " + ZoneUri + ".", null);
             return new SPWebApplication(farm, SPFarm.NewElement(farm.Document, "WebApplication",
-                "Url", DefaultZoneUri.GetLeftPart(UriPartial.Authority),
+                "Url", ZoneUri.GetLeftPart(UriPartial.Authority),
                 "Port", Port.ToString(),
                 "ServerComment", ServerComment,
                 "ApplicationPoolId", ApplicationPoolId,
@@ -50,13 +51,15 @@ namespace Microsoft.SharePoint.Administration
                 "DatabaseServer", DatabaseServer,
                 "DatabaseName", DatabaseName,
                 "CreateNewDatabase", CreateNewDatabase.ToString(),
-                "UseNTLMExclusively", UseNTLMExclusively.ToString()));
+                "UseNTLMExclusively", UseNTLMExclusively.ToString(),
+                "RootDirectory", RootDirectory == null ? null : RootDirectory.ToString(),
+                "AllowAnonymousAccess", AllowAnonymousAccess.ToString()));
         }
     }
 
-    public class SPWebApplication
+    public partial class SPWebApplication
     {
-        internal readonly SPFarm Farm;
+        public readonly SPFarm Farm;
         internal readonly XmlElement Element;
 
         internal SPWebApplication(SPFarm farm, XmlElement element)
