@@ -26,7 +26,7 @@ namespace EnterpriseApplications.Tests
             foreach (string file in Directory.GetFiles(site, "*", SearchOption.AllDirectories))
             {
                 string relative = file.Substring(site.Length + 1);
-                if (relative.StartsWith("obj" + Path.DirectorySeparatorChar))
+                if (relative.StartsWith("obj" + Path.DirectorySeparatorChar) || relative.StartsWith(Path.Combine("App_Data", "FloodRequests")))
                     continue;
                 Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Folder, relative)));
                 File.Copy(file, Path.Combine(Folder, relative));
