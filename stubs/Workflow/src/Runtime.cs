@@ -1,6 +1,6 @@
 // Stands in for System.Workflow.Runtime (.NET 3.0 workflow): a runtime that creates a workflow
-// from an activity type and named parameters, runs it on a pool thread as the default scheduler
-// does, and reports its end through WorkflowCompleted (with the output properties) or
+// from an activity type and named parameters, runs it on a thread of its own (a foreground one, so
+// the process ends only after the workflow has), and reports its end through WorkflowCompleted (with the output properties) or
 // WorkflowTerminated (with the fault).
 using System;
 using System.Collections.Generic;
@@ -71,7 +71,7 @@ namespace System.Workflow.Runtime
 
         public void Start()
         {
-            ThreadPool.QueueUserWorkItem(delegate { runtime.Run(root); });
+            new Thread(delegate () { runtime.Run(root); }).Start();
         }
     }
 
