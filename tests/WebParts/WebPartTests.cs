@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Xml;
+using InfoPath;
 using Xunit;
 
 namespace EnterpriseApplications.Tests
@@ -63,7 +66,7 @@ namespace EnterpriseApplications.Tests
         }
 
         // The loan application form (006) published in the library, its code in the site's bin, and
-        // the saved form LA-7 naming that template.
+        // the form LA-7 as 006's submit saves it.
         string LoanForm(string query)
         {
             string templateFolder = Path.Combine(site, "Loan Applications", "Forms", "LoanApplication.xsn");
@@ -71,10 +74,13 @@ namespace EnterpriseApplications.Tests
             foreach (string file in new[] { "manifest.xsf", "template.xml" })
                 File.Copy(WebServerProcess.Root("006_LoanApplication/template/" + file), Path.Combine(templateFolder, file));
             File.Copy(typeof(LoanApplication.FormCode).Assembly.Location, Path.Combine(site, "bin", "LoanApplication.dll"));
-            File.WriteAllText(Path.Combine(site, "Loan Applications", "LA-7.xml"),
-                "<?mso-infoPathSolution href=\"" + Library + "/Forms/LoanApplication.xsn\"?>"
-                + "<ns1:LOAN_APPLICATION xmlns:ns1='http://BizTalkSchemas.APP_MORTGAGE_APPLICATION_v2_1.LOAN_APPLICATION'>"
-                + "<ns1:_DATA_INFORMATION><ns1:DATA_VERSION _Number='LA-7'/></ns1:_DATA_INFORMATION></ns1:LOAN_APPLICATION>");
+            FormHost form = new FormHost(templateFolder) { SiteFolder = site };
+            form.Open(null, new Dictionary<string, string> { { "view", "Summary" } });
+            XmlNamespaceManager ns = new XmlNamespaceManager(new NameTable());
+            ns.AddNamespace("ns1", "http://BizTalkSchemas.APP_MORTGAGE_APPLICATION_v2_1.LOAN_APPLICATION");
+            form.Form.MainDataSource.CreateNavigator().SelectSingleNode("//ns1:DATA_VERSION/@_Number", ns).SetValue("LA-7");
+            form.Form.MainDataSource.CreateNavigator().SelectSingleNode("//ns1:PROPERTY/@_City", ns).SetValue("Redmond");
+            Assert.True(form.Submit());
             return Render("http://localhost:8080/NewLoanForm.aspx" + query, FormViewer,
                 "FormLibraryUrl=Loan Applications", "FormTemplateUrl=Loan Applications/Forms/LoanApplication.xsn", "FormNameParameter=Loan");
         }
@@ -85,6 +91,7 @@ namespace EnterpriseApplications.Tests
             string html = LoanForm("?Loan=LA-7");
             Assert.Contains("title=\"" + Library + "/LA-7.xml\" savelocation=\"" + Library + "\"", html);
             Assert.Contains("_Number=\"LA-7\"", html);
+            Assert.Contains("_City=\"Redmond\"", html);
             // The Initialize handler's SaveLocation, as the form code keeps it.
             Assert.Contains("name=\"SaveLocation\" value=\"" + Library + "\"", html);
 
