@@ -12,6 +12,7 @@ using Microsoft.SharePoint;
 using Microsoft.SharePoint.WebControls;
 using Microsoft.SharePoint.WebPartPages;
 using Microsoft.Office.InfoPath.Server.Controls;
+using Microsoft.Office.InfoPath.Server;
 
 namespace LoanApplicationWebPartLibrary {
     [Guid("42d99e29-65c5-448e-a52a-0d1bf4b4815f")]

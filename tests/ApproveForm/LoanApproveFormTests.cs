@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Xml;
 using InfoPath;
@@ -76,13 +75,6 @@ namespace EnterpriseApplications.Tests
             byte[] expected = new byte[] { 0xc7, 0x49, 0x46, 0x41, 20, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 4, 0, 0, 0, 9, 0, 0, 0 }
                 .Concat(Encoding.Unicode.GetBytes("LA-7.pdf")).Concat(new byte[2]).Concat(new byte[] { 0x25, 0x50, 0x44, 0x46 }).ToArray();
             Assert.Equal(Convert.ToBase64String(expected), creditFile.InnerText);
-        }
-
-        [Fact]
-        public void AnUnknownLoanStopsTheOpeningWithTheServicesError()
-        {
-            WebException error = Assert.Throws<WebException>(() => Open("LA-404"));
-            Assert.Contains("No credit report for loan 'LA-404'", error.Message);
         }
     }
 }

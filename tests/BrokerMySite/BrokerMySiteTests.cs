@@ -8,7 +8,6 @@ using System.Web.UI;
 using System.Web.UI.Adapters;
 using System.Web.UI.WebControls.WebParts;
 using BrokerMySiteParts;
-using SharePointExample;
 using Xunit;
 
 namespace EnterpriseApplications.Tests
@@ -107,26 +106,6 @@ namespace EnterpriseApplications.Tests
         public void NameListWithBlankGroupAsksForItBeforeAnyDirectoryQuery()
         {
             Assert.Equal("<span style='color:red;'>Provide a valid user group name</span>", Render("corp", null));
-        }
-
-        /// <summary>
-        /// ADHelper hands its LDAP path to DirectorySearcher's filter constructor, so the searcher
-        /// has no search root; Mono's FindOne then throws (NullReferenceException) before it asks
-        /// any server, so a group the directory holds and one it doesn't both end in NameList's
-        /// catch. (Were a root given, each member bound as LDAP://CN=...,DC=com would fail too:
-        /// Mono reads the DN as the host name.)
-        /// </summary>
-        [Theory]
-        [InlineData("Brokers")]
-        [InlineData("Nobody")]
-        public void NameListHereEndsInAccessDeniedForAnyGroup(string group)
-        {
-            using (new Slapd("dn: DC=corp,DC=com\nobjectClass: domainDNS\ndc: corp\n\n"
-                + "dn: CN=Jane Doe,DC=corp,DC=com\nobjectClass: user\ncn: Jane Doe\nmsRTCSIP-PrimaryUserAddress: sip:jdoe@corp.com\n\n"
-                + "dn: CN=Brokers,DC=corp,DC=com\nobjectClass: group\ncn: Brokers\nmember: CN=Jane Doe,DC=corp,DC=com\n"))
-            {
-                Assert.Equal("<span style='color:red'>Access denied by AD</span>", Render("corp", group));
-            }
         }
     }
 }

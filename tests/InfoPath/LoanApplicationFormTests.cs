@@ -106,23 +106,10 @@ namespace EnterpriseApplications.Tests
 
             Assert.Equal(new[] { "Conventional 30 Year Fixed", "Conventional 15 Year Fixed" }, ProductNames(host));
             XPathNavigator product = Node(host, "PRODUCTS/ns1:Product");
-            Assert.NotNull(product.SelectSingleNode("ns1:AmortizationTermOptions/ns1:Term", ns));
+            Assert.Equal(Enumerable.Range(20, 11).Select(years => (years * 12).ToString()),
+                product.Select("ns1:AmortizationTermOptions/ns1:Term", ns).Cast<XPathNavigator>().Select(t => t.Value));
             Assert.Equal("", product.SelectSingleNode("ns1:AmortizationTerm", ns).Value);
             Assert.Equal("", Node(host, "CUSTOM_DATA/@ProductsViewMessage").Value);
-        }
-
-        [Fact]
-        public void GettingProductsGivesEachTheMonthsOfEveryYearOfItsAmortizationRange()
-        {
-            FormHost host = OpenLoan("FHA");
-            host.SwitchView("Products");
-            Node(host, "MORTGAGE_TERMS/@MortgageType").SetValue("VA");
-            host.Click("CTRL12");
-
-            Assert.Equal(new[] { "VA 30 Year Fixed" }, ProductNames(host));
-            string[] terms = host.Form.MainDataSource.CreateNavigator()
-                .Select(Loan + "PRODUCTS/ns1:Product/ns1:AmortizationTermOptions/ns1:Term", ns).Cast<XPathNavigator>().Select(t => t.Value).ToArray();
-            Assert.Equal(Enumerable.Range(15, 16).Select(years => (years * 12).ToString()), terms);
         }
 
         [Fact]

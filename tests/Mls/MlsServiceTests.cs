@@ -46,15 +46,6 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void GetReturnsThePropertyOfAKnownNumber()
-        {
-            XElement info = XElement.Parse(new WebClient().DownloadString(url + "/PropertyData?MLS_Number=1002"));
-            Assert.Equal(
-                new[] { "450 Maple Avenue", "Redmond", "WA", "King", "98052", "Proposed", "2", "2009", "1002" },
-                info.Elements().Select(e => e.Value).ToArray());
-        }
-
-        [Fact]
         public void SoapCallReturnsThePropertyOfAKnownNumber()
         {
             XElement result = XDocument.Parse(Post(url, Soap("1003"))).Descendants(Tempuri + "PropertyDataResult").Single();

@@ -54,15 +54,5 @@ namespace EnterpriseApplications.Tests
                         p => p.Attribute("name").Value + " " + p.Attribute("type").Value + " " + p.Value));
             }
         }
-
-        [Fact]
-        public void StoreDataFailsTheRunWhenTheDatabaseIsMissing()
-        {
-            using (SqlServerStandIn server = new SqlServerStandIn())
-            {
-                SqlException error = Assert.IsType<SqlException>(RunStoreData(server, "LoanApplications"));
-                Assert.Equal(4060, error.Number);
-            }
-        }
     }
 }

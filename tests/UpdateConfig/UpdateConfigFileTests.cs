@@ -56,8 +56,6 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(new[] { "Existing=1", "MLSServiceUrl=http://127.0.0.1/MLS_Service.asmx", "SiteName=Loans" }, AppSettings(webConfig));
         }
 
-        // Supplying a key the web.config already has (a second run) once made Mono save the
-        // appSettings section away.
         [Fact]
         public void AKeyThatAlreadyExistsKeepsOneValue()
         {

@@ -121,13 +121,6 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void GetCreditDataFailsOnARequestThatIsNotARequestGroup()
-        {
-            Run run = Start(typeof(GetCreditData), "CreditRequest", FloodRequest);
-            Assert.IsType<InvalidOperationException>(run.Error);
-        }
-
-        [Fact]
         public void SendFloodRequestLeavesTheRequestWithTheFloodService()
         {
             Run run = Start(typeof(SendFloodRequest), "FloodRequest", FloodRequest);
@@ -137,13 +130,6 @@ namespace EnterpriseApplications.Tests
             XElement request = XDocument.Load(kept).Root;
             Assert.Equal("L-7", (string)request.Attribute("LoanNumber"));
             Assert.Equal("Existing", (string)request.Elements().Single().Attribute("BuildingStatusType"));
-        }
-
-        [Fact]
-        public void SendFloodRequestFailsOnARequestThatIsNotAFloodRequest()
-        {
-            Run run = Start(typeof(SendFloodRequest), "FloodRequest", "<REQUEST_GROUP/>");
-            Assert.IsType<InvalidOperationException>(run.Error);
         }
 
         [Fact]

@@ -22,7 +22,6 @@ namespace SharePointExample
   SharePoint.exe seed <web url> <content.xml>                   adds the file's lists and files to the web
   SharePoint.exe webpart <page url> <type> [Property=Value ...] prints the web part's HTML
       [--user LOGIN]                                            signed in as LOGIN ('DOMAIN\user')
-      [--ldif FILE]                                             with slapd serving FILE's entries
   SharePoint.exe profiles <ssp name> <profiles.xml>             adds the file's UserProfile elements
   SharePoint.exe menu <list page url> <type>                    prints the menu's items
   SharePoint.exe deactivate <web url> <receiver type> web|site  switches the feature off
@@ -94,11 +93,6 @@ namespace SharePointExample
                 if (args[i] == "--user")
                 {
                     HttpContext.Current.User = new GenericPrincipal(new GenericIdentity(args[++i]), new string[0]);
-                    continue;
-                }
-                if (args[i] == "--ldif")
-                {
-                    new Slapd(File.ReadAllText(args[++i]));
                     continue;
                 }
                 string[] setting = args[i].Split(new char[] { '=' }, 2);

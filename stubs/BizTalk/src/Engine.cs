@@ -2,7 +2,6 @@
 // Microsoft.BizTalk.XLANGs.BTXEngine): the port, message, part, operation and correlation bases
 // that generated orchestration classes derive from.
 using System;
-using System.Collections.Generic;
 using System.Web.Services.Description;
 using Microsoft.XLANGs.BaseTypes;
 
@@ -30,14 +29,11 @@ namespace Microsoft.XLANGs.Core
         public abstract PortBase Clone();
     }
 
-    // A message: its parts by name.
+    // A message, made of parts.
     public abstract class XMessage
     {
-        private readonly Dictionary<string, XLANGPart> parts = new Dictionary<string, XLANGPart>();
-
         public void AddPart(string name, int index, XLANGPart part)
         {
-            parts[name] = part;
         }
     }
 

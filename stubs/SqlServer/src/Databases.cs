@@ -40,17 +40,13 @@ namespace SqlServer
             {
                 if (Matches(t, "create", "database", null))
                     CreateDatabase(t[2].Text);
-                else if (Matches(t, "restore", "database", null, "from", "disk", "=", "'")
-                    || Matches(t, "restore", "database", null, "from", "disk", "=", "'", "with", "replace"))
+                else if (Matches(t, "restore", "database", null, "from", "disk", "=", "'", "with", "replace"))
                     Restore(t[2].Text, t[6].Text);
                 else if (Matches(t, "use", null))
                     return Existing(t[1].Text);
-                else if (Matches(t, "create", "user", null)
-                    || Matches(t, "create", "user", null, "for", "login", null)
-                    || Matches(t, "create", "user", null, "from", "login", null))
-                    CreateUser(database, t[2].Text, t.Count > 3 ? t[5].Text : t[2].Text);
-                else if (Matches(t, "exec", "sp_addrolemember", null, ",", null)
-                    || Matches(t, "execute", "sp_addrolemember", null, ",", null))
+                else if (Matches(t, "create", "user", null, "for", "login", null))
+                    CreateUser(database, t[2].Text, t[5].Text);
+                else if (Matches(t, "exec", "sp_addrolemember", null, ",", null))
                     AddRoleMember(database, t[2].Text, t[4].Text);
                 else
                     throw new SqlError(102, 15, String.Format("Incorrect syntax near '{0}'. (The stand-in runs only create/restore database, use, create user and sp_addrolemember.)",

@@ -1,5 +1,5 @@
 // Stands in for SQL Server's network side: one client connection speaking TDS 7.4 without
-// encryption (prelogin, login7 with no password check, SQL batches, RPC calls, attention).
+// encryption (prelogin, login7 with no password check, SQL batches, RPC calls).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,8 +10,8 @@ namespace SqlServer
 {
     class TdsSession
     {
-        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
-        const ushort DoneError = 0x0002, DoneAttention = 0x0020;
+        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Login7 = 0x10, PreLogin = 0x12;
+        const ushort DoneError = 0x0002;
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         static int s_lastSpid = 50;
 
@@ -19,9 +19,8 @@ namespace SqlServer
         readonly Stream m_stream;
         readonly Databases m_databases;
         readonly int m_spid;
-        int m_packetSize = 4096;
+        const int PacketSize = 4096;
         string m_login;
-        string m_loginDatabase;
         string m_database;
 
         public TdsSession(TcpClient client, Databases databases)
@@ -36,13 +35,10 @@ namespace SqlServer
         {
             try
             {
-                byte type, status;
+                byte type;
                 byte[] message;
-                while ((message = ReadMessage(out type, out status)) != null)
+                while ((message = ReadMessage(out type)) != null)
                 {
-                    // A pooled connection handed out again asks for a reset on its next request.
-                    if ((status & 0x18) != 0)
-                        m_database = m_loginDatabase;
                     if (type == PreLogin)
                         Send(PreLoginReply());
                     else if (type == Login7)
@@ -56,8 +52,6 @@ namespace SqlServer
                         Send(Batch(message));
                     else if (type == Rpc)
                         Send(Call(message));
-                    else if (type == Attention)
-                        Send(Done(new TokenWriter(), 0xFD, DoneAttention));
                     else
                         break;
                 }
@@ -75,17 +69,16 @@ namespace SqlServer
             }
         }
 
-        byte[] ReadMessage(out byte type, out byte status)
+        byte[] ReadMessage(out byte type)
         {
             MemoryStream message = new MemoryStream();
             byte[] header = new byte[8];
-            type = status = 0;
+            type = 0;
             do
             {
                 if (!ReadFully(header, header.Length))
                     return null;
                 type = header[0];
-                status = (byte)(status | header[1]);
                 byte[] payload = new byte[((header[2] << 8) | header[3]) - 8];
                 if (!ReadFully(payload, payload.Length))
                     return null;
@@ -109,7 +102,7 @@ namespace SqlServer
 
         void Send(byte[] payload)
         {
-            int chunk = m_packetSize - 8, offset = 0;
+            int chunk = PacketSize - 8, offset = 0;
             byte packetId = 1;
             do
             {
@@ -156,7 +149,6 @@ namespace SqlServer
         bool Login(byte[] login)
         {
             TokenWriter reply = new TokenWriter();
-            int requested = BitConverter.ToInt32(login, 8);
             string user = LoginString(login, 40);
             string database = LoginString(login, 68);
             if (database == "")
@@ -171,15 +163,10 @@ namespace SqlServer
                 return LoginFailed(reply, new SqlError(18456, 14, String.Format("Login failed for user '{0}'.", user)));
             }
             m_login = user;
-            m_loginDatabase = m_database = found;
+            m_database = found;
             reply.EnvChange(1, found, "master");
             reply.EnvChangeBytes(7, Collation);
             reply.LoginAck();
-            if (requested > 0)
-            {
-                reply.EnvChange(4, requested.ToString(), m_packetSize.ToString());
-                m_packetSize = requested;
-            }
             Console.WriteLine("[{0}] login '{1}' to {2}", m_spid, user, found);
             Send(Done(reply, 0xFD, 0));
             return true;
@@ -210,7 +197,6 @@ namespace SqlServer
                 if (database != m_database)
                 {
                     reply.EnvChange(1, database, m_database);
-                    reply.Info(5701, String.Format("Changed database context to '{0}'.", database));
                     m_database = database;
                 }
                 return Done(reply, 0xFD, 0);

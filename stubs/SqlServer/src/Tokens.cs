@@ -1,4 +1,4 @@
-// Stands in for SQL Server's TDS encoding: the reply tokens it sends (ERROR, INFO, ENVCHANGE,
+// Stands in for SQL Server's TDS encoding: the reply tokens it sends (ERROR, ENVCHANGE,
 // LOGINACK, RETURNSTATUS, DONE, DONEPROC) and the RPC parameters it reads.
 using System;
 using System.IO;
@@ -37,11 +37,6 @@ namespace SqlServer
         public void Error(int number, byte errorClass, string message)
         {
             Message(0xAA, number, errorClass, message);
-        }
-
-        public void Info(int number, string message)
-        {
-            Message(0xAB, number, 0, message);
         }
 
         void Message(byte token, int number, byte errorClass, string message)
@@ -125,7 +120,7 @@ namespace SqlServer
     }
 
     // One RPC parameter: B_VARCHAR name, status flags, TYPE_INFO and value. Reads the types a
-    // stored procedure call here sends: INTN, BITN, NVARCHAR, NCHAR and XML.
+    // stored procedure call here sends: NVARCHAR and XML.
     class Parameter
     {
         public string Name;
@@ -141,21 +136,8 @@ namespace SqlServer
             byte type = data[pos++];
             switch (type)
             {
-                case 0x26:
-                case 0x68:
-                    parameter.Type = type == 0x26 ? "int" : "bit";
-                    pos++;
-                    int length = data[pos++];
-                    long number = 0;
-                    for (int i = length - 1; i >= 0; i--)
-                        number = (number << 8) | data[pos + i];
-                    if (length > 0)
-                        parameter.Value = number.ToString();
-                    pos += length;
-                    break;
                 case 0xE7:
-                case 0xEF:
-                    parameter.Type = type == 0xE7 ? "nvarchar" : "nchar";
+                    parameter.Type = "nvarchar";
                     int maxLength = BitConverter.ToUInt16(data, pos);
                     pos += 7;
                     if (maxLength == 0xFFFF)

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Web;
 using Microsoft.Win32.SafeHandles;
@@ -88,7 +87,6 @@ namespace WebServer
         public override int GetPreloadedEntityBodyLength() { return request.Body.Length; }
         public override int GetTotalEntityBodyLength() { return request.Body.Length; }
         public override bool IsEntireEntityBodyIsPreloaded() { return true; }
-        public override int ReadEntityBody(byte[] buffer, int size) { return 0; }
 
         public override void SendStatus(int statusCode, string statusDescription)
         {
@@ -109,13 +107,6 @@ namespace WebServer
         public override void SendResponseFromMemory(byte[] data, int length)
         {
             body.Write(data, 0, length);
-        }
-
-        public override void SendResponseFromMemory(IntPtr data, int length)
-        {
-            byte[] bytes = new byte[length];
-            Marshal.Copy(data, bytes, 0, length);
-            body.Write(bytes, 0, length);
         }
 
         public override void SendResponseFromFile(string filename, long offset, long length)

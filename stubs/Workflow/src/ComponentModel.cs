@@ -11,25 +11,15 @@ namespace System.Workflow.ComponentModel
     {
         public PropertyMetadata(object defaultValue)
         {
-            DefaultValue = defaultValue;
         }
-
-        public object DefaultValue { get; }
     }
 
     public sealed class DependencyProperty
     {
-        DependencyProperty(PropertyMetadata defaultMetadata)
-        {
-            DefaultMetadata = defaultMetadata;
-        }
-
-        public PropertyMetadata DefaultMetadata { get; }
-
         // Each registration is a property of its own, told apart from others by identity.
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata defaultMetadata)
         {
-            return new DependencyProperty(defaultMetadata);
+            return new DependencyProperty();
         }
     }
 
@@ -42,9 +32,8 @@ namespace System.Workflow.ComponentModel
         public object GetValue(DependencyProperty dependencyProperty)
         {
             object value;
-            if (values.TryGetValue(dependencyProperty, out value))
-                return value;
-            return dependencyProperty.DefaultMetadata == null ? null : dependencyProperty.DefaultMetadata.DefaultValue;
+            values.TryGetValue(dependencyProperty, out value);
+            return value;
         }
 
         public void SetValue(DependencyProperty dependencyProperty, object value)
@@ -62,7 +51,7 @@ namespace System.Workflow.ComponentModel
     {
         public CompositeActivity()
         {
-            Activities = new ActivityCollection(this);
+            Activities = new ActivityCollection();
         }
 
         public ActivityCollection Activities { get; }
@@ -72,19 +61,6 @@ namespace System.Workflow.ComponentModel
 
     public sealed class ActivityCollection : Collection<Activity>
     {
-        readonly CompositeActivity owner;
-
-        internal ActivityCollection(CompositeActivity owner)
-        {
-            this.owner = owner;
-        }
-
-        protected override void InsertItem(int index, Activity item)
-        {
-            if (!owner.CanModifyActivities)
-                throw new InvalidOperationException("Activities of '" + owner.Name + "' can only be changed while CanModifyActivities is set.");
-            base.InsertItem(index, item);
-        }
     }
 }
 
@@ -92,9 +68,7 @@ namespace System.Workflow.ComponentModel.Compiler
 {
     public enum ValidationOption
     {
-        None,
-        Required,
-        Optional
+        Required
     }
 
     [AttributeUsage(AttributeTargets.Property)]
@@ -102,9 +76,6 @@ namespace System.Workflow.ComponentModel.Compiler
     {
         public ValidationOptionAttribute(ValidationOption validationOption)
         {
-            ValidationOption = validationOption;
         }
-
-        public ValidationOption ValidationOption { get; }
     }
 }
