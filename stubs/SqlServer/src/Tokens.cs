@@ -36,12 +36,7 @@ namespace SqlServer
 
         public void Error(int number, byte errorClass, string message)
         {
-            Message(0xAA, number, errorClass, message);
-        }
-
-        void Message(byte token, int number, byte errorClass, string message)
-        {
-            Token(token, w =>
+            Token(0xAA, w =>
             {
                 w.Write(number);
                 w.Write((byte)1);

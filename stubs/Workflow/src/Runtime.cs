@@ -1,7 +1,7 @@
 // Stands in for System.Workflow.Runtime (.NET 3.0 workflow): a runtime that creates a workflow
-// from an activity type and named parameters, runs it on a thread of its own (a foreground one, so
-// the process ends only after the workflow has), and reports its end through WorkflowCompleted (with the output properties) or
-// WorkflowTerminated (with the fault).
+// from an activity type and named parameters, runs it on a thread of its own (a foreground one,
+// so the process ends only after the workflow has), and reports its end through WorkflowCompleted
+// (with the output properties) or WorkflowTerminated (with the fault).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
