@@ -1,5 +1,6 @@
 using System.Xml;
 using System.Web.Services;
+using System.Web.Services.Protocols;
 /// <summary>
 /// Web service that looks up property data by MLS number
 /// </summary>
@@ -35,6 +36,8 @@ public class MLS_Service : System.Web.Services.WebService
                 value = node.ChildNodes;
 
         }
+        if (value == null)
+            throw new SoapException("No property has the MLS number " + MLS_Number + ".", SoapException.ClientFaultCode);
         // get the data about the peoperty information
         PropertyDataInfo objPropertyDataInfo = new PropertyDataInfo();
         // Child nodes map to fields by position, in the order assigned below. A ninth child

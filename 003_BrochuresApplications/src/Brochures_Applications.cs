@@ -59,13 +59,11 @@ namespace Brochures_Applications
             #region Document Library Integration
             _LOSSiteCollection = SPContext.Current.Site;
             _LOSWeb = _LOSSiteCollection.OpenWeb();
-            // This lookup sits outside the try, so a missing "Document Types" list throws instead
-            // of showing the red message.
-            _docTypesList = _LOSWeb.Lists["Document Types"];
             try
             {
-                // The indexer throws when no list has this title, and the cast gives null when the
+                // Each indexer throws when no list has its title, and the cast gives null when the
                 // list is not a document library. Both cases end up as null for the check below.
+                _docTypesList = _LOSWeb.Lists["Document Types"];
                 _brocAppLibrary = _LOSWeb.Lists[DocumentLibrary] as SPDocumentLibrary;
             }
             catch (Exception)
@@ -134,6 +132,16 @@ namespace Brochures_Applications
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
+        }
+
+        /// <summary>
+        /// Closes the web that CreateChildControls opened.
+        /// </summary>
+        public override void Dispose()
+        {
+            if (_LOSWeb != null)
+                _LOSWeb.Dispose();
+            base.Dispose();
         }
 
         private HtmlTableCell DesignChildTable(List<SPListItem> listUnderProcess)

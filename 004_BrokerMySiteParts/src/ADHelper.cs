@@ -45,6 +45,7 @@ namespace BrokerMySiteParts
 
                     // Create another pointer based on the the DN of the object you found above 
 
+                   ent.Dispose();
                    ent = new DirectoryEntry("LDAP://" + myCollection);
 
                     // Members without a SIP address are skipped, since they cannot show presence.
@@ -57,6 +58,8 @@ namespace BrokerMySiteParts
                     }
                 }
             }
+            ent.Dispose();
+            mysearcher.Dispose();
             return Users;
         }
 

@@ -50,7 +50,7 @@ namespace DataBaseCustomAction
                 try
 		        {
                     // Any failure here is ignored. If the connection never opened, the next
-                    // statement throws and the outer catch ends every remaining step.
+                    // statement throws and the outer catch ends every remaining step and reports it.
                     sql = String.Format("create database [{0}]", EscapeIdentifier(m_dbName));
                     cmd = new SqlCommand(sql, conn);
                     cmd.CommandType = CommandType.Text;
@@ -85,8 +85,9 @@ namespace DataBaseCustomAction
                 cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                throw new InstallException(ex.Message, ex);
             }
             finally
             {

@@ -38,6 +38,7 @@ namespace LoanApplicationFeatures
                 web.Files.Delete("1003EntryForm.aspx");
                 web.Update();
             }
+            if (web != properties.Feature.Parent) web.Dispose();
         }
 
 

@@ -16,7 +16,7 @@ namespace LoanApplicationFeatures
             {
                 // Source brings the user back to the list's default view; List passes the list
                 // GUID.
-                this.AddMenuItem("1", "1003 Entry Form", "/_layouts/images/lg_ICXSN.gif", "New 1003 Entry", "/1003EntryForm.aspx?Source=" + SPContext.Current.Web.Url + this.List.DefaultViewUrl + "&List=" + this.List.ID.ToString(), "");
+                this.AddMenuItem("1", "1003 Entry Form", "/_layouts/images/lg_ICXSN.gif", "New 1003 Entry", this.Web.Url + "/1003EntryForm.aspx?Source=" + SPContext.Current.Site.MakeFullUrl(this.List.DefaultViewUrl) + "&List=" + this.List.ID.ToString(), "");
             }
             else
             {

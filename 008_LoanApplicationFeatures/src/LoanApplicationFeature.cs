@@ -38,6 +38,7 @@ namespace LoanApplicationFeatures
                 web.Files.Delete("NewLoanForm.aspx");
                 web.Update();
             }
+            if (web != properties.Feature.Parent) web.Dispose();
         }
 
 

@@ -17,7 +17,7 @@ namespace LoanApplicationFeatures
             {
                 // Source returns the user to this list's default view afterwards; List carries the
                 // list GUID to the form.
-                this.AddMenuItem("1", "New Loan Aplication", "/_layouts/images/lg_ICXSN.gif", "New Loan Aplication", "/NewLoanForm.aspx?Source=" + SPContext.Current.Web.Url + this.List.DefaultViewUrl + "&List=" + this.List.ID.ToString(), "");
+                this.AddMenuItem("1", "New Loan Aplication", "/_layouts/images/lg_ICXSN.gif", "New Loan Aplication", this.Web.Url + "/NewLoanForm.aspx?Source=" + SPContext.Current.Site.MakeFullUrl(this.List.DefaultViewUrl) + "&List=" + this.List.ID.ToString(), "");
             }
             else
             {

@@ -59,12 +59,14 @@ namespace SharePointAdmin
                 webApp.Update();
                 webApp.Provision();
                 SPSiteCollection collection = webApp.Sites;
-                // The locale identifier is fixed at 1033 whatever the arguments say.
-                SPSite newSite = collection.Add(site, title, template, 1033, owner, userpass, language, web_title);
+                // The language argument is the locale identifier, e.g. 1033.
+                SPSite newSite = collection.Add(site, title, web_title, uint.Parse(language), template, owner, String.Empty, String.Empty);
+                newSite.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Console.Error.WriteLine(ex.Message);
+                Environment.ExitCode = 1;
             }
 
         }

@@ -127,12 +127,13 @@ namespace SharepointSiteCustomAction
             item.Value = "<SafeControl Assembly=\"BrokerMySiteParts, Version=1.0.0.0, Culture=neutral, PublicKeyToken=d8794a44c06fb43c\" Namespace=\"BrokerMySiteParts\" TypeName=\"*\" Safe=\"True\" />";
             MyWebApp.WebConfigModifications.Add(item);
 
-            SPWebService service = MyWebApp.Farm.Services.GetValue<SPWebService>();
-            // This pushes the pending web.config modifications to the web applications of the
-            // farm. The Update call below then persists the collection.
-            service.ApplyWebConfigModifications();
-
+            // Update persists the collection first, since only saved modifications are applied.
             MyWebApp.Update();
+
+            SPWebService service = MyWebApp.Farm.Services.GetValue<SPWebService>();
+            // This pushes the saved web.config modifications to the web applications of the farm.
+            service.ApplyWebConfigModifications();
+            MySite.Dispose();
         }
 
         private void setUserPermissions()
@@ -150,6 +151,9 @@ namespace SharepointSiteCustomAction
                                      "",
                                      System.Environment.UserName,
                                      "");
+                PortalWeb.Dispose();
+                site2.Dispose();
+                PortalSite.Dispose();
                 // This also runs inside the elevated delegate.
                 updateMysiteWebConfig();
         
@@ -232,6 +236,11 @@ namespace SharepointSiteCustomAction
                 {
                     if (bCheckOut)
                         pageFile.CheckIn("Check in by installer", SPCheckinType.MajorCheckIn);
+                    if (null != manager)
+                    {
+                        manager.Web.Dispose();
+                        manager.Dispose();
+                    }
                 }
 
             }

@@ -73,7 +73,7 @@ namespace UpdateConfigFile
                     fileNav.MoveToFirstChild();
 
                     var configSectionRootElementNav = fileNav.SelectSingleNode("/configuration/configSections");
-                    var configSectionRootElementIterator = configSectionRootElementNav.SelectChildren("section", String.Empty);
+                    var configSectionRootElementIterator = configSectionRootElementNav?.SelectChildren("section", String.Empty);
                     var myUpdatableConfigSectionRootElement = myFileNav.SelectSingleNode("/configuration/configSections",myExeConfigXMLRootNSMgr);
                     if (myUpdatableConfigSectionRootElement==null)
                     {
@@ -87,7 +87,7 @@ namespace UpdateConfigFile
                         // copied entries land directly under it.
                         myFileNav.MoveToParent();
                     }
-                    while (configSectionRootElementIterator.MoveNext())
+                    while (configSectionRootElementIterator != null && configSectionRootElementIterator.MoveNext())
                     {
                         var myConfigSectionRootElement = configSectionRootElementIterator.Current;
                         // The whole section element, with its attributes, is copied from the
@@ -97,7 +97,7 @@ namespace UpdateConfigFile
                     };
 
                     var appSettingsRootElementNav = fileNav.SelectSingleNode("/configuration/appSettings");
-                    var appSettingsRootElementIterator = appSettingsRootElementNav.SelectChildren("add", String.Empty);
+                    var appSettingsRootElementIterator = appSettingsRootElementNav?.SelectChildren("add", String.Empty);
                     var myUpdatableAppSettingsRoot = myFileNav.SelectSingleNode("/configuration/appSettings",myExeConfigXMLRootNSMgr);
                     if (myUpdatableAppSettingsRoot==null)
                     {
@@ -106,16 +106,16 @@ namespace UpdateConfigFile
                         myFileNav.AppendChildElement(string.Empty,"appSettings",string.Empty,string.Empty);
                         myUpdatableAppSettingsRoot = myFileNav.SelectSingleNode("/configuration/appSettings",myExeConfigXMLRootNSMgr);
                     } 
-                    while (appSettingsRootElementIterator.MoveNext())
+                    while (appSettingsRootElementIterator != null && appSettingsRootElementIterator.MoveNext())
                     {
                         var myAppSettings = appSettingsRootElementIterator.Current;
                         myUpdatableAppSettingsRoot.AppendChild(myAppSettings);
                     } 
 
-                // The supplied file must have a /configuration/add element, or this call throws;
-                // each of its child elements is copied under the root.
-                var otherParameterChildIterator = fileNav.SelectSingleNode("/configuration/add",myExeConfigXMLRootNSMgr).SelectChildren(string.Empty,string.Empty);
-                while (otherParameterChildIterator.MoveNext())
+                // Each child element of the supplied file's /configuration/add element, if it has
+                // one, is copied under the root.
+                var otherParameterChildIterator = fileNav.SelectSingleNode("/configuration/add",myExeConfigXMLRootNSMgr)?.SelectChildren(string.Empty,string.Empty);
+                while (otherParameterChildIterator != null && otherParameterChildIterator.MoveNext())
                 {
                     var otherParameterElement = otherParameterChildIterator.Current;
                     myFileNav.AppendChild(otherParameterElement);

@@ -54,16 +54,15 @@ namespace EnterpriseApplications.Tests
             Assert.Equal("1003", (string)result.Element(Tempuri + "MLS_Number"));
         }
 
-        // No MLS_Data node matches, so the service's loop over the missing node list fails.
         [Fact]
-        public void UnknownNumberAnswersWithTheServiceError()
+        public void UnknownNumberAnswersWithAClientFault()
         {
             WebException error = Assert.Throws<WebException>(() => Post(url, Soap("9999")));
             HttpWebResponse response = (HttpWebResponse)error.Response;
             Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
             string fault = new StreamReader(response.GetResponseStream()).ReadToEnd();
-            Assert.Contains("soap:Server", fault);
-            Assert.Contains("NullReferenceException", fault);
+            Assert.Contains("soap:Client", fault);
+            Assert.Contains("No property has the MLS number 9999.", fault);
         }
     }
 }

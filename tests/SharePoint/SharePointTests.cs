@@ -154,9 +154,9 @@ namespace EnterpriseApplications.Tests
             Assert.Equal(after, File.ReadAllText(farm));
         }
 
-        static MenuItemTemplate[] Menu(NewMenu menu)
+        static MenuItemTemplate[] Menu(NewMenu menu, string web = "")
         {
-            Request(Site + LoansView);
+            Request(Site + web + LoansView);
             menu.RenderControl(new HtmlTextWriter(new StringWriter()));
             return menu.Controls.OfType<MenuItemTemplate>().ToArray();
         }
@@ -171,8 +171,20 @@ namespace EnterpriseApplications.Tests
             MenuItemTemplate entry = Menu(new Entry1003Menu()).Single();
 
             Assert.Equal("New Loan Aplication", loan.Text);
-            Assert.Equal("/NewLoanForm.aspx" + query, loan.ClientOnClickNavigateUrl);
-            Assert.Equal("/1003EntryForm.aspx" + query, entry.ClientOnClickNavigateUrl);
+            Assert.Equal(Site + "/NewLoanForm.aspx" + query, loan.ClientOnClickNavigateUrl);
+            Assert.Equal(Site + "/1003EntryForm.aspx" + query, entry.ClientOnClickNavigateUrl);
+        }
+
+        [Fact]
+        public void MenusOnASubsiteLinkToItsPagesAndReturnToItsList()
+        {
+            File.WriteAllText(farm, "<Farm><WebApplication Url='" + Site + "'><Site Url='/'><Web Url='/'><Web Url='/loans'>"
+                + "<List Id='" + LoansId + "' Title='Loans' Url='Loans' Type='DocumentLibrary'/>"
+                + "<File Url='NewLoanForm.aspx'/><File Url='1003EntryForm.aspx'/></Web></Web></Site></WebApplication></Farm>");
+            string query = "?Source=" + Site + "/loans" + LoansView + "&List=" + LoansId;
+
+            Assert.Equal(Site + "/loans/NewLoanForm.aspx" + query, Menu(new LoanMenu(), "/loans").Single().ClientOnClickNavigateUrl);
+            Assert.Equal(Site + "/loans/1003EntryForm.aspx" + query, Menu(new Entry1003Menu(), "/loans").Single().ClientOnClickNavigateUrl);
         }
 
         [Fact]
@@ -187,37 +199,42 @@ namespace EnterpriseApplications.Tests
             Assert.StartsWith("/Loans/Forms/NewForm.aspx?", item.ClientOnClickNavigateUrl);
         }
 
-        void SharePointAdmin(params string[] args)
+        int SharePointAdmin(params string[] args)
         {
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SharePointAdmin.exe") + "\" "
                 + string.Join(" ", args.Select(a => "\"" + a + "\""))) { UseShellExecute = false };
             start.EnvironmentVariables["SHAREPOINT_FARM"] = farm;
             using (Process process = Process.Start(start))
+            {
                 process.WaitForExit();
+                return process.ExitCode;
+            }
         }
 
         [Fact]
         public void SharePointAdminCreatesTheWebApplicationAndSiteCollection()
         {
-            SharePointAdmin("LOSPool", "secret", "svc", "WSS_Content", "localhost", "8081", "/sites/los", "Loans", "STS#0", "owner", "pass", "1033", "Loan site");
+            Assert.Equal(0, SharePointAdmin("LOSPool", "secret", "svc", "WSS_Content", "localhost", "8081", "/sites/los", "Loans", "STS#0", "owner", "pass", "1036", "Loan site"));
 
             XmlDocument saved = new XmlDocument();
             saved.Load(farm);
             XmlElement webApp = (XmlElement)saved.SelectSingleNode("/Farm/WebApplication[@Url='http://localhost:8081']");
             Assert.Equal("LOSPool", webApp.GetAttribute("ApplicationPoolId"));
             Assert.Equal("True", webApp.GetAttribute("Provisioned"));
-            Assert.Equal("Loans", ((XmlElement)webApp.SelectSingleNode("Site[@Url='/sites/los']")).GetAttribute("Title"));
-            Assert.Equal("Loan site", ((XmlElement)webApp.SelectSingleNode("Site/Web[@Url='/sites/los']")).GetAttribute("Title"));
+            Assert.Equal("owner", ((XmlElement)webApp.SelectSingleNode("Site[@Url='/sites/los']")).GetAttribute("OwnerLogin"));
+            XmlElement web = (XmlElement)webApp.SelectSingleNode("Site/Web[@Url='/sites/los']");
+            Assert.Equal(new[] { "Loans", "Loan site", "1036", "STS#0" },
+                new[] { "Title", "Description", "LCID", "WebTemplate" }.Select(web.GetAttribute));
             Assert.NotNull(new SPSite("http://localhost:8081/sites/los/default.aspx").OpenWeb());
         }
 
         [Fact]
-        public void SharePointAdminWithTooFewArgumentsLeavesTheFarmUnchanged()
+        public void SharePointAdminWithTooFewArgumentsFailsAndLeavesTheFarmUnchanged()
         {
             WriteFarm();
             string before = File.ReadAllText(farm);
 
-            SharePointAdmin("LOSPool", "secret", "svc", "WSS_Content", "localhost");
+            Assert.Equal(1, SharePointAdmin("LOSPool", "secret", "svc", "WSS_Content", "localhost"));
 
             Assert.Equal(before, File.ReadAllText(farm));
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Configuration.Install;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using Xunit;
 
@@ -60,6 +62,31 @@ namespace EnterpriseApplications.Tests
             XmlElement page = Page();
             Assert.Equal(before, page.InnerXml);
             Assert.False(page.HasAttribute("CheckedOutBy"));
+        }
+
+        [Fact]
+        public void MySiteWebConfigGetsTheBrokerPartsSafeControlOnce()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "mysite-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            string webConfig = Path.Combine(root, "web.config");
+            File.WriteAllText(webConfig, "<configuration><SharePoint><SafeControls /></SharePoint></configuration>");
+            File.WriteAllText(farm, "<Farm><WebApplication Url='" + Site + "' RootDirectory='" + root + "'><Site Url='/'><Web Url='/' /></Site></WebApplication>"
+                + "<SharedServices Name='SharedServices1' MySiteHostUrl='" + Site + "/' /></Farm>");
+            var installer = new SharepointSiteCustomAction.SharepointSiteCustomAction();
+            installer.Context = new InstallContext();
+            installer.Context.Parameters["sspname"] = "SharedServices1";
+            MethodInfo update = installer.GetType().GetMethod("updateMysiteWebConfig", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            XmlDocument config = new XmlDocument();
+            for (int run = 0; run < 2; run++)
+            {
+                update.Invoke(installer, null);
+                config.Load(webConfig);
+                Assert.Equal(1, config.SelectNodes("configuration/SharePoint/SafeControls/SafeControl").Count);
+            }
+            Directory.Delete(root, true);
+            Assert.Equal("BrokerMySiteParts", ((XmlElement)config.SelectSingleNode("//SafeControl")).GetAttribute("Namespace"));
         }
     }
 }

@@ -1,8 +1,7 @@
 using System;
+using System.Configuration.Install;
 using System.Data.SqlClient;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using DataBaseCustomAction;
 using Xunit;
 
@@ -61,17 +60,17 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
-        public void ExecuteSwallowsAConnectionThatFails()
+        public void ExecuteReportsARestoreThatFails()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            SetupDatabase setup = new SetupDatabase();
-            setup.DbName = "LoanApplications";
-            setup.BackUpFilePath = "loan.bak";
+            using (SqlServerStandIn server = new SqlServerStandIn())
+            {
+                SetupDatabase setup = Setup(server, "backup 1");
+                setup.BackUpFilePath = Path.Combine(server.Folder, "missing.bak");
 
-            Assert.Null(Record.Exception(() => setup.Execute(ConnString(setup, port) + ";Connect Timeout=1")));
+                InstallException error = Assert.Throws<InstallException>(() => setup.Execute(ConnString(setup, server.Port)));
+                Assert.Contains("Cannot open backup device", error.Message);
+                Assert.False(File.Exists(Path.Combine(server.DataFolder("LoanApplications"), "users")));
+            }
         }
     }
 }

@@ -92,6 +92,22 @@ namespace EnterpriseApplications.Tests
         }
 
         [Fact]
+        public void TwoArgumentsMergeWhatTheFileHoldsAndSkipWhatItLacks()
+        {
+            string exe = Path.Combine(folder, "App.exe");
+            File.Copy(Program, exe);
+            string exeConfig = Write("App.exe.config", "<configuration><startup><supportedRuntime version='v4.0' /></startup></configuration>");
+
+            string output;
+            Assert.True(WebServerProcess.RunMono(out output, Program, exe, Write("settings.config",
+                "<configuration><appSettings><add key='CreditBureau' value='bureau' /></appSettings></configuration>")) == 0, output);
+            Assert.True(WebServerProcess.RunMono(out output, Program, exe, Write("sections.config",
+                "<configuration><configSections><section name='loanSettings' type='System.Configuration.NameValueSectionHandler' /></configSections></configuration>")) == 0, output);
+            Assert.Equal("loanSettings", (string)XDocument.Load(exeConfig).Root.Element("configSections").Element("section").Attribute("name"));
+            Assert.Equal(new[] { "CreditBureau=bureau" }, AppSettings(exeConfig));
+        }
+
+        [Fact]
         public void AnyOtherArgumentCountThrows()
         {
             string output;

@@ -2,6 +2,7 @@
 // connection string with GetConnStringToLocalServer and calls Execute.
 // Start: SetupDatabase.exe <server, e.g. 127.0.0.1,1433> <database> <backup file>
 using System;
+using System.Configuration.Install;
 using System.Data.SqlClient;
 using DataBaseCustomAction;
 
@@ -27,9 +28,17 @@ namespace SetupDatabaseExample
             connString.IntegratedSecurity = false;
             connString.UserID = "setup";
             Console.WriteLine("Execute: {0}", connString.ConnectionString);
-            setup.Execute(connString.ConnectionString);
+            try
+            {
+                setup.Execute(connString.ConnectionString);
+            }
+            catch (InstallException e)
+            {
+                Console.WriteLine("Execute failed: {0}", e.Message);
+                return 1;
+            }
 
-            // Execute reports nothing, so open the database it was to set up.
+            // Then open the database it set up.
             connString.InitialCatalog = setup.DbName;
             try
             {

@@ -44,6 +44,11 @@ namespace Microsoft.SharePoint
             this.url = url;
         }
 
+        internal SPWeb Web
+        {
+            get { return web; }
+        }
+
         internal XmlElement Element
         {
             get

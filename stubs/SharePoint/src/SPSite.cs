@@ -8,7 +8,7 @@ using Microsoft.SharePoint.Administration;
 
 namespace Microsoft.SharePoint
 {
-    public partial class SPSite
+    public partial class SPSite : IDisposable
     {
         internal readonly SPFarm Farm;
         internal readonly XmlElement Element;
@@ -36,9 +36,24 @@ namespace Microsoft.SharePoint
         {
             return new SPWeb(this, SPFarm.Deepest(Element.SelectNodes(".//Web"), path));
         }
+
+        /// <summary>
+        /// The full URL of a server-relative one.
+        /// </summary>
+        public string MakeFullUrl(string strUrl)
+        {
+            return Authority + strUrl;
+        }
+
+        /// <summary>
+        /// Nothing is held open between calls.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 
-    public partial class SPWeb
+    public partial class SPWeb : IDisposable
     {
         internal readonly SPSite Site;
         internal readonly XmlElement Element;
@@ -70,6 +85,10 @@ namespace Microsoft.SharePoint
         public void Update()
         {
             Site.Farm.Save();
+        }
+
+        public void Dispose()
+        {
         }
 
         internal string ServerRelativePath(string relative)

@@ -98,9 +98,9 @@ namespace Microsoft.SharePoint.Administration
 
         /// <summary>
         /// Creates the site collection and its root web at once; siteUrl is absolute or
-        /// server-relative. The arguments are those SharePointAdmin passes; the password is not kept.
+        /// server-relative. The owner's name and e-mail address are not kept.
         /// </summary>
-        public SPSite Add(string siteUrl, string title, string webTemplate, uint nLCID, string ownerLogin, string ownerPassword, string language, string webTitle)
+        public SPSite Add(string siteUrl, string title, string description, uint nLCID, string webTemplate, string ownerLogin, string ownerName, string ownerEmail)
         {
             Uri absolute;
             string path = Uri.TryCreate(siteUrl, UriKind.Absolute, out absolute) ? absolute.AbsolutePath : siteUrl;
@@ -110,9 +110,9 @@ namespace Microsoft.SharePoint.Administration
                     throw new SPException("A site collection already exists at " + path + ".", null);
 
             XmlDocument document = webApplication.Farm.Document;
-            XmlElement site = SPFarm.NewElement(document, "Site", "Url", path, "Title", title, "OwnerLogin", ownerLogin);
-            site.AppendChild(SPFarm.NewElement(document, "Web", "Url", path, "Title", webTitle,
-                "LCID", nLCID.ToString(), "Language", language, "WebTemplate", webTemplate));
+            XmlElement site = SPFarm.NewElement(document, "Site", "Url", path, "OwnerLogin", ownerLogin);
+            site.AppendChild(SPFarm.NewElement(document, "Web", "Url", path, "Title", title,
+                "Description", description, "LCID", nLCID.ToString(), "WebTemplate", webTemplate));
             webApplication.Element.AppendChild(site);
             webApplication.Farm.Save();
             return new SPSite(webApplication.Element.GetAttribute("Url") + path);

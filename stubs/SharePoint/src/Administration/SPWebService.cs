@@ -172,12 +172,13 @@ namespace Microsoft.SharePoint.Administration
         }
 
         /// <summary>
-        /// Adds each EnsureChildNode modification's Value under the node at its Path of the web
-        /// application's web.config, unless a node there already matches its Name.
+        /// Adds each EnsureChildNode modification that the farm file holds (a web application's
+        /// Update saves them) under the node at its Path of the web application's web.config,
+        /// unless a node there already matches its Name.
         /// </summary>
         public void ApplyWebConfigModifications()
         {
-            foreach (XmlElement webApplication in Farm.Document.DocumentElement.SelectNodes("WebApplication[WebConfigModification]"))
+            foreach (XmlElement webApplication in SPFarm.Local.Document.DocumentElement.SelectNodes("WebApplication[WebConfigModification]"))
             {
                 string path = System.IO.Path.Combine(webApplication.GetAttribute("RootDirectory"), "web.config");
                 XmlDocument config = new XmlDocument();

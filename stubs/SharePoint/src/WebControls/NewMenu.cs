@@ -27,7 +27,7 @@ namespace Microsoft.SharePoint.WebControls
         /// </summary>
         protected virtual void AddMenuItems()
         {
-            AddMenuItem("NewItem", "New Item", "", "Create a new item.", List.FormsUrl + "/NewForm.aspx?Source=" + Web.Url + List.DefaultViewUrl, "");
+            AddMenuItem("NewItem", "New Item", "", "Create a new item.", List.FormsUrl + "/NewForm.aspx?Source=" + SPContext.Current.Site.MakeFullUrl(List.DefaultViewUrl), "");
         }
 
         protected MenuItemTemplate AddMenuItem(string id, string displayName, string imageUrl, string description, string navigateUrl, string clientOnClickScript)

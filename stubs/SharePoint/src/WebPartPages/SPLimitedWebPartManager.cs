@@ -12,7 +12,7 @@ using System.Xml;
 
 namespace Microsoft.SharePoint.WebPartPages
 {
-    public class SPLimitedWebPartManager
+    public class SPLimitedWebPartManager : IDisposable
     {
         private readonly SPFile file;
         private readonly Dictionary<WebPart, XmlElement> parts = new Dictionary<WebPart, XmlElement>();
@@ -41,6 +41,15 @@ namespace Microsoft.SharePoint.WebPartPages
         public IEnumerable WebParts
         {
             get { return webParts; }
+        }
+
+        public SPWeb Web
+        {
+            get { return file.Web; }
+        }
+
+        public void Dispose()
+        {
         }
 
         /// <summary>
