@@ -236,11 +236,6 @@ namespace SharepointSiteCustomAction
                 {
                     if (bCheckOut)
                         pageFile.CheckIn("Check in by installer", SPCheckinType.MajorCheckIn);
-                    if (null != manager)
-                    {
-                        manager.Web.Dispose();
-                        manager.Dispose();
-                    }
                 }
 
             }
@@ -250,6 +245,11 @@ namespace SharepointSiteCustomAction
             }
             finally
             {
+                if (null != manager)
+                {
+                    manager.Web.Dispose();
+                    manager.Dispose();
+                }
                 if (null != web) web.Close();
                 if (null != site) site.Close();
             }
