@@ -38,15 +38,13 @@ namespace BrokerMySiteParts
 
                 ResultPropertyCollection propertyCollection = result.Properties;
                 ResultPropertyValueCollection ResCol = propertyCollection["member"];
-                foreach (Object myCollection in ResCol)
+                foreach (Object member in ResCol)
                 {
-
-                    string log = myCollection.ToString();
 
                     // Create another pointer based on the the DN of the object you found above 
 
                    ent.Dispose();
-                   ent = new DirectoryEntry("LDAP://" + myCollection);
+                   ent = new DirectoryEntry("LDAP://" + member);
 
                     // Members without a SIP address are skipped, since they cannot show presence.
                     if(ent.Properties["msRTCSIP-PrimaryUserAddress"].Value!=null)
