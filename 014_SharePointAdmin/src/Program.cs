@@ -37,8 +37,7 @@ namespace SharePointAdmin
                 // The builder takes the pool password only as a SecureString, so it is copied in
                 // one character at a time.
                 System.Security.SecureString securePwd = new System.Security.SecureString();
-                string pwd = password;
-                foreach (char chPwd in pwd.ToCharArray())
+                foreach (char chPwd in password.ToCharArray())
                 {
                     securePwd.AppendChar(chPwd);
                 }
