@@ -58,7 +58,7 @@ public class StoreData: System.Workflow.Activities.SequenceActivity
            db.AddInParameter(cmd, "streamBlob", DbType.Xml, InputData);
            db.AddInParameter(cmd, "user", DbType.String, User);
 
-           int retVal = db.ExecuteNonQuery(cmd);           
+           db.ExecuteNonQuery(cmd);           
 
        }
     }
