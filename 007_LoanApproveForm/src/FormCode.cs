@@ -133,7 +133,6 @@ namespace LoanApproveForm
 
         public string ToBase64String(string fileName, byte[] fileData)
         {
-            string returnVal = string.Empty;
             MemoryStream fileStream = new MemoryStream();
             // This is a character count plus one for the terminator, not a byte count; "a.pdf"
             // gives 6 while its UTF-16 bytes number 10.
@@ -149,7 +148,7 @@ namespace LoanApproveForm
                 fileWriter.Write((uint)1);
                 fileWriter.Write((uint)0);
                 fileWriter.Write((uint)fileData.Length);
-                fileWriter.Write((uint)fileNameLength);
+                fileWriter.Write(fileNameLength);
                 fileWriter.Write(fileNameData);
                 // Two zero bytes end the UTF-16 name, matching the extra one counted in
                 // fileNameLength.
@@ -184,7 +183,7 @@ namespace LoanApproveForm
             }
             resultStream.Close();
             // Base64 output is pure ASCII, so ASCII decoding loses nothing.
-            return returnVal = ASCIIEncoding.ASCII.GetString(resultStream.ToArray());
+            return ASCIIEncoding.ASCII.GetString(resultStream.ToArray());
         }
     }
 }
