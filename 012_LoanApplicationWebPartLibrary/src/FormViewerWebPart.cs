@@ -175,7 +175,7 @@ namespace LoanApplicationWebPartLibrary {
             // The flag makes repeated Dispose calls dispose the form view only once.
             if (!this.disposed) {
                 if (disposing && formViewControl != null) {
-                    ((Control)formViewControl).Dispose(); //Dispose the WSS XmlFormView  
+                    formViewControl.Dispose(); //Dispose the WSS XmlFormView  
                 }
                 disposed = true;
             }
