@@ -343,11 +343,10 @@ namespace SharepointSiteCustomAction
         {
             int iPort = 0;
 
-            string[] sCommaSeparatedArray = strAddress.Split(':');
-            for(int i = 0; i < sCommaSeparatedArray.Length; i++)
+            string[] sColonSeparatedArray = strAddress.Split(':');
+            for(int i = 0; i < sColonSeparatedArray.Length; i++)
             {
-	            string temp = sCommaSeparatedArray[i];
-                string sTemp = temp.Split('/')[0];
+                string sTemp = sColonSeparatedArray[i].Split('/')[0];
                 try
                 {
                     iPort = Convert.ToInt32(sTemp);
@@ -525,13 +524,12 @@ namespace SharepointSiteCustomAction
 
             //Now we Need to take each setting entry and add it to the appSettings node.
             //This is explicitly coded to the schema with the attributes expected in the schema...
-            string sKey;
+            string sValue;
             //First lets grab all of the elements in the app settings file
             foreach (XmlElement element in appSettingFile.DocumentElement.GetElementsByTagName("add"))
             {
-                // sKey holds the source "value" attribute. Both "key" and "value" must be present
-                // on every add element.
-                sKey = element.Attributes["value"].InnerText;
+                // Both "key" and "value" must be present on every add element.
+                sValue = element.Attributes["value"].InnerText;
                 //Create The Element we are adding with the attributes
                 XmlElement ActualSettingElement = webConfigFile.CreateElement("add");
 
@@ -539,7 +537,7 @@ namespace SharepointSiteCustomAction
                 atKey.InnerText = element.Attributes["key"].InnerText;
 
                 XmlAttribute atValue = webConfigFile.CreateAttribute("value");
-                atValue.InnerText = sKey;
+                atValue.InnerText = sValue;
 
                 ActualSettingElement.Attributes.Append(atKey);
                 ActualSettingElement.Attributes.Append(atValue);
