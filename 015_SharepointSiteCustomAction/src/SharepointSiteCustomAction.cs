@@ -204,7 +204,6 @@ namespace SharepointSiteCustomAction
                        (System.Web.UI.WebControls.WebParts.PersonalizationScope.Shared);
 
                     //Loop through web parts to find the web part we want to update
-                    System.Web.UI.WebControls.WebParts.WebPart Wp = null;
                     foreach (System.Web.UI.WebControls.WebParts.WebPart wp in manager.WebParts)
                     {
                         //compare the class name because it should hold all we need
